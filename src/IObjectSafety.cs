@@ -1,5 +1,4 @@
 using System;
-using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 
 namespace NeroSettingsWrapper
@@ -15,9 +14,9 @@ namespace NeroSettingsWrapper
 		/// PreserveSig keeps the HRESULT as the return value instead of turning failures into
 		/// exceptions.
 		/// </summary>
-		[MethodImpl(MethodImplOptions.PreserveSig)]
+		[PreserveSig]
 		int GetInterfaceSafetyOptions(ref Guid riid, out int pdwSupportedOptions, out int pdwEnabledOptions);
-		[MethodImpl(MethodImplOptions.PreserveSig)]
+		[PreserveSig]
 		int SetInterfaceSafetyOptions(ref Guid riid, int dwOptionSetMask, int dwEnabledOptions);
 	}
 }
